@@ -84,7 +84,7 @@ public class CreateJoinRoom : MonoBehaviourPunCallbacks
     {
         Debug.Log("You left the room.");
     }
-    public override void OnPlayerEnteredRoom(Player newPlayer)
+    public override void OnPlayerEnteredRoom(Photon.Realtime.Player newPlayer)
     {
         // Only the master starts the match. The room is closed and hidden first so no third player
         // joins while the level loads.

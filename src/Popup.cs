@@ -14,13 +14,13 @@ public class Popup : MonoBehaviour
     }
     private void Start()
     {
-        // The object hides itself on its first frame; ShowPopup only turns on the child message
-        // object.
+        // The object hides itself on its first frame; ShowPopup shows it again with the message.
         gameObject.SetActive(false);
     }
 
     public void ShowPopup(string message)
     {
+        gameObject.SetActive(true);
         errorMessagePopup.SetActive(true);
         textMeshProGUI.text = message;
     }

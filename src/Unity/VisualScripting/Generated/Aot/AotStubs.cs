@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// hides nothing, is turned off above for this whole file.
     /// </summary>
     [Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 
 		/// <summary>
 		/// This stub is named after WindZone, yet its body only uses UnityEngine.Object. The

@@ -554,6 +554,7 @@ public class GameManager : MonoBehaviourPunCallbacks
         if (PhotonNetwork.IsMasterClient)
         {
             turn = UnityEngine.Random.value > 0.5f;
+            photonView.RPC(nameof(TurnRandomizer), RpcTarget.Others, !turn);
             photonView.RPC(nameof(OnlineTurnSwitch), RpcTarget.Others, !turn);
             OnlineTurnSwitch(turn);
         }
@@ -624,8 +625,8 @@ public class GameManager : MonoBehaviourPunCallbacks
     }
 
     /// <summary>
-    /// This runs on every client through RpcTarget.All. Each client adds its own gilliDistance, so
-    /// the values agree only after SyncGilliDistance has set the same number on both sides.
+    /// Each client runs this once per strike, with the striker's id in its own numbering, and adds
+    /// the gilliDistance that SyncGilliDistance has set to the same number on both sides.
     /// </summary>
     [PunRPC]
     public void CalculateScore(byte id)
@@ -718,7 +719,7 @@ public class GameManager : MonoBehaviourPunCallbacks
 
         if (!gilli.IsAtSpawnProperty)
         {// only rateain score if it's valid
-            photonView.RPC(nameof(CalculateScore), RpcTarget.All, id);
+            CalculateScore(id);
 
             Vector2 gilliPosition = new Vector2(gilli.transform.position.x, gilli.transform.position.y + 0.714f);
             Vector2 position = Camera.main.WorldToScreenPoint(gilliPosition);

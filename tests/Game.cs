@@ -34,10 +34,26 @@ namespace GilliDanda.Tests
 
         public string Screen() => Run("screen");
 
-        /// <summary>The screen position of "gilli", "danda" or "flag" on the screen; null when not shown.</summary>
+        /// <summary>Waits a quarter second at a time until the screen meets the condition; returns that screen.</summary>
+        public string WaitFor(Func<string, bool> condition, float seconds = 30)
+        {
+            for (float waited = 0; waited <= seconds; waited += 0.25f)
+            {
+                var screen = Screen();
+                if (condition(screen))
+                    return screen;
+                Run("wait 0.25");
+            }
+            throw new TimeoutException("not seen within " + seconds + " s:\n" + Screen());
+        }
+
+        /// <summary>Whose turn the screen shows, by the countdown on the avatar: 0, 1, or -1 for none.</summary>
+        public static int Playing(string screen) => screen.Contains("image P1Timer") ? 0 : screen.Contains("image P2Timer") ? 1 : -1;
+
+        /// <summary>The screen position of the gilli, danda, flag, or a text or image by name; null when not shown.</summary>
         public static (float x, float y)? Position(string screen, string what)
         {
-            var m = Regex.Match(screen, "^" + what + @": \((-?\d+), (-?\d+)\)", RegexOptions.Multiline);
+            var m = Regex.Match(screen, "^(?:image |text )?" + what + @":? \((-?\d+), (-?\d+)\)", RegexOptions.Multiline);
             return m.Success ? (float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture)) : null;
         }
 

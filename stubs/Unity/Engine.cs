@@ -47,6 +47,7 @@ namespace UnityEngine
             toDestroy.Clear();
             Physics.contacts.Clear();
             Time.Reset();
+            fixedTime = 0;
             LoadScene(buildIndex);
         }
 

@@ -56,7 +56,9 @@ public class DandaController : MonoBehaviour
 
     private void Drag()
     {
-        if (!input.IsPressed())
+        // Once struck, the gilli flies free of the stick; a follow-through touching it again would
+        // count as another hit.
+        if (!input.IsPressed() || manager.currentPhase == e_HitPhase.FreeFall)
         {
             wasPressed = false;
             velocity = Vector2.zero;

@@ -12,19 +12,17 @@ namespace UnityEngine
         /// <summary>Inside FixedUpdate and the physics step it is the fixed step.</summary>
         public static float deltaTime => Engine.inFixedStep ? fixedDeltaTime : scaledDelta;
         public static float time { get; private set; }
-        public static float unscaledTime { get; private set; }
 
         internal static void Advance()
         {
             scaledDelta = Engine.FrameTime * timeScale;
             time += scaledDelta;
-            unscaledTime += Engine.FrameTime;
         }
 
         internal static void Reset()
         {
             timeScale = 1;
-            time = unscaledTime = scaledDelta = 0;
+            time = scaledDelta = 0;
         }
     }
 

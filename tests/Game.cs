@@ -16,6 +16,8 @@ namespace GilliDanda.Tests
         public Game(string mode = null, int scene = -1)
         {
             Console.SetOut(output);
+            // No relay listens there, whatever else runs on this machine.
+            Environment.SetEnvironmentVariable("PHOTON_SERVER", "localhost:" + Process.FreePort());
             player = new UnityPlayer();
             if (mode != null)
                 Run("click UiController.Load" + mode);

@@ -70,7 +70,10 @@ namespace GilliDanda.Tests
         public void Dispose()
         {
             if (!process.HasExited)
+            {
                 process.Kill();
+                process.WaitForExit();
+            }
             process.Dispose();
         }
     }

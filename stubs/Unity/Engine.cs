@@ -55,7 +55,7 @@ namespace UnityEngine
         {
             Time.Advance();
             BeforeFrame?.Invoke();
-            foreach (var b in Live<Behaviour>().ToList())
+            foreach (var b in Live<MonoBehaviour>())
                 if (!b.started && Runs(b))
                     RunStart(b);
             fixedTime += Time.deltaTime;
@@ -63,13 +63,13 @@ namespace UnityEngine
             {
                 fixedTime -= Time.fixedDeltaTime;
                 inFixedStep = true;
-                foreach (var b in Live<MonoBehaviour>().ToList())
+                foreach (var b in Live<MonoBehaviour>())
                     if (b.started && Runs(b))
                         Send(b, "FixedUpdate");
                 Physics.Step(Time.fixedDeltaTime);
                 inFixedStep = false;
             }
-            foreach (var b in Live<MonoBehaviour>().ToList())
+            foreach (var b in Live<MonoBehaviour>())
             {
                 if (!Runs(b))
                     continue;
@@ -99,7 +99,7 @@ namespace UnityEngine
 
         private static bool Runs(Behaviour b) => !b.destroyed && b.awoken && b.enabled && b.gameObject.activeInHierarchy;
 
-        private static IEnumerable<T> Live<T>() => Objects.SelectMany(o => o.components.OfType<T>()).ToList();
+        private static List<T> Live<T>() => Objects.SelectMany(o => o.components.OfType<T>()).ToList();
 
         private static void RunStart(Behaviour b)
         {

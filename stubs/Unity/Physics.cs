@@ -106,11 +106,12 @@ namespace UnityEngine
                     Collider a = colliders[i], b = colliders[j];
                     if (a.gameObject == b.gameObject || a.attachedRigidbody == null && b.attachedRigidbody == null)
                         continue;
-                    if (Overlap(a.bounds, b.bounds, out _, out _, ContactSkin) && now.Add((a.gameObject, b.gameObject)) && !now.Contains((b.gameObject, a.gameObject)))
-                        Notify(contacts.Contains((a.gameObject, b.gameObject)) || contacts.Contains((b.gameObject, a.gameObject)) ? "OnCollisionStay" : "OnCollisionEnter", a, b);
+                    // Colliders come in their objects' creation order, so a pair of objects is always keyed one way.
+                    if (Overlap(a.bounds, b.bounds, out _, out _, ContactSkin) && now.Add((a.gameObject, b.gameObject)))
+                        Notify(contacts.Contains((a.gameObject, b.gameObject)) ? "OnCollisionStay" : "OnCollisionEnter", a, b);
                 }
             foreach (var (a, b) in contacts)
-                if (!now.Contains((a, b)) && !now.Contains((b, a)) && a && b)
+                if (!now.Contains((a, b)) && a && b)
                     Notify("OnCollisionExit", a.GetComponent<Collider>(), b.GetComponent<Collider>());
             contacts.Clear();
             contacts.UnionWith(now);

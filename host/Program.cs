@@ -196,6 +196,9 @@ namespace GilliDanda.Host
                 }
             }
             var cam = Camera.main;
+            foreach (var sprite in UnityEngine.Object.FindObjectsOfType<SpriteRenderer>(false).Where(r => r.enabled && r.sprite != null && cam))
+                Console.WriteLine("sprite " + sprite.name + " " + At(cam.WorldToScreenPoint(sprite.transform.position)) + ": " + sprite.sprite.name
+                    + (sprite.GetComponent<Animator>() is Animator animator && animator.enabled ? " (animated)" : ""));
             foreach (var (label, thing) in new (string, Component)[] { ("gilli", Gilli.instance), ("danda", DandaController.instance) })
                 Console.WriteLine(label + ": " + (thing && thing.gameObject.activeInHierarchy && cam ? At(cam.WorldToScreenPoint(thing.transform.position)) : "-"));
             var flag = UnityEngine.Object.FindObjectsOfType<Transform>(false).FirstOrDefault(t => t.name == "Flag");

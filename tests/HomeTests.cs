@@ -80,14 +80,11 @@ namespace GilliDanda.Tests
         public void BackgroundGetsAtlasSpritesScrollsAndAnimatesAfterItsDelay()
         {
             using var game = new Game();
+            var screen = game.Run("wait 0.9", "screen");
             foreach (var layer in new[] { "Sky", "Mountains", "Clouds", "Fog", "Trees", "Houses", "Bushes" })
-                Assert.Equal(layer + "(Clone)", Find<SpriteRenderer>(layer).sprite.name);
-
-            var animator = Find<Animator>("Clouds");
-            game.Run("wait 0.9");
-            Assert.False(animator.enabled);
-            game.Run("wait 0.2");
-            Assert.True(animator.enabled);
+                Assert.Contains("sprite " + layer + " (960, 540): " + layer + "(Clone)\n", screen.Replace("(Clone) (animated)", "(Clone)"));
+            Assert.DoesNotContain("(animated)", screen);
+            Assert.Contains("sprite Clouds (960, 540): Clouds(Clone) (animated)", game.Run("wait 0.2", "screen"));
 
             // The far layer moves with the camera; the near one stays and jumps a width ahead once the camera passes it.
             var sky = Find<SpriteRenderer>("Sky").transform;

@@ -55,7 +55,7 @@ namespace UnityEngine
         {
             Time.Advance();
             BeforeFrame?.Invoke();
-            foreach (var b in Live<MonoBehaviour>())
+            foreach (var b in Object.FindObjectsOfType<MonoBehaviour>(true))
                 if (!b.started && Runs(b))
                     RunStart(b);
             fixedTime += Time.deltaTime;
@@ -63,13 +63,13 @@ namespace UnityEngine
             {
                 fixedTime -= Time.fixedDeltaTime;
                 inFixedStep = true;
-                foreach (var b in Live<MonoBehaviour>())
+                foreach (var b in Object.FindObjectsOfType<MonoBehaviour>(true))
                     if (b.started && Runs(b))
                         Send(b, "FixedUpdate");
                 Physics.Step(Time.fixedDeltaTime);
                 inFixedStep = false;
             }
-            foreach (var b in Live<MonoBehaviour>())
+            foreach (var b in Object.FindObjectsOfType<MonoBehaviour>(true))
             {
                 if (!Runs(b))
                     continue;
@@ -98,8 +98,6 @@ namespace UnityEngine
         }
 
         private static bool Runs(Behaviour b) => !b.destroyed && b.awoken && b.enabled && b.gameObject.activeInHierarchy;
-
-        private static List<T> Live<T>() => Objects.SelectMany(o => o.components.OfType<T>()).ToList();
 
         private static void RunStart(Behaviour b)
         {

@@ -86,16 +86,17 @@ namespace GilliDanda.Tests
             Assert.DoesNotContain("(animated)", screen);
             Assert.Contains("sprite Clouds (960, 540): Clouds(Clone) (animated)", game.Run("wait 0.2", "screen"));
 
-            // The far layer moves with the camera; the near one stays and jumps a width ahead once the camera passes it.
-            var sky = Find<SpriteRenderer>("Sky").transform;
-            var bushes = Find<SpriteRenderer>("Bushes").transform;
-            Camera.main.transform.position = new Vector3(10, 0, -10);
-            game.Run("wait 0.1");
-            Assert.Equal(10, sky.position.x, 3);
-            Assert.Equal(10 / 7f, bushes.position.x, 3);
-            Camera.main.transform.position = new Vector3(30, 0, -10);
-            game.Run("wait 0.1");
-            Assert.Equal(20 + 30 / 7f, bushes.position.x, 3);
+            // In the match the camera follows a strike: the far layer keeps to it, the near one lags at a seventh
+            // and jumps a width ahead each time the camera passes it.
+            game.Run("click UiController.LoadLocal", "click LoadingManager.Load 1");
+            game.WaitFor(s => Game.Playing(s) >= 0);
+            game.Strike();
+            var cam = Camera.main.transform;
+            screen = game.WaitFor(s => cam.position.x > 30, 5);
+            Assert.Equal(960, Game.Position(screen, "sprite Sky").Value.x);
+            float tiled = Find<SpriteRenderer>("Bushes").transform.position.x - cam.position.x / 7;
+            Assert.InRange(tiled, 20, cam.position.x);
+            Assert.Equal(0, tiled % 20, 2);
         }
 
         [Fact]

@@ -35,7 +35,10 @@ namespace GilliDanda.Tests
 
         private (string, string) RandomRoom()
         {
-            Both(a, b, "wait 0.5", "click CreateJoinRoom.RandomRoomJoinORCreate", "wait 0.5");
+            // One after the other, so that the first is the master.
+            Both(a, b, "wait 0.5");
+            a.Run("click CreateJoinRoom.RandomRoomJoinORCreate", "wait 0.5");
+            b.Run("click CreateJoinRoom.RandomRoomJoinORCreate", "wait 0.5");
             return Both(a, b, "wait 1");
         }
 
@@ -127,6 +130,7 @@ namespace GilliDanda.Tests
             Both(a, b, "wait 2.5");
             a.Quit();
             string screen = b.Run("wait 0.5");
+            Assert.Matches("(?m)^Master$", screen);
             Assert.Equal("Player 1", Game.Text(screen, "FirstPlaceName"));
             Assert.Equal("Player 2", Game.Text(screen, "SecondPlaceName"));
             Assert.NotNull(Game.Text(screen, "DisconnectedText"));

@@ -200,6 +200,8 @@ namespace Photon.Pun
                 Send(new JsonObject { ["op"] = "props", ["open"] = room.IsOpen, ["visible"] = room.IsVisible });
         }
 
+        internal static void SendNickName(string name) => Send(new JsonObject { ["op"] = "nick", ["name"] = name });
+
         internal static void SendRpc(PhotonView view, string method, RpcTarget target, object[] parameters)
         {
             if (!InRoom)
@@ -304,7 +306,8 @@ namespace Photon.Pun
                     break;
                 case "joined":
                     players.Clear();
-                    players.AddRange(m["players"].AsArray().Select(a => (int)a == LocalPlayer.ActorNumber ? LocalPlayer : new Player { ActorNumber = (int)a }));
+                    players.AddRange(m["players"].AsArray().Select((a, i) => (int)a == LocalPlayer.ActorNumber ? LocalPlayer
+                        : new Player { ActorNumber = (int)a, NickName = (string)m["names"][i] }));
                     masterActor = (int)m["master"];
                     CurrentRoom = new Room { Name = (string)m["room"], MaxPlayers = (int)m["max"], PlayerCount = players.Count };
                     CurrentRoom.SetState((bool)m["open"], (bool)m["visible"]);
@@ -334,6 +337,9 @@ namespace Photon.Pun
                     CurrentRoom.PlayerCount = players.Count;
                     masterActor = (int)m["master"];
                     Callback(t => t.OnPlayerLeftRoom(otherPlayer));
+                    break;
+                case "nick":
+                    Actor((int)m["actor"]).NickName = (string)m["name"];
                     break;
                 case "props":
                     CurrentRoom?.SetState((bool)m["open"], (bool)m["visible"]);

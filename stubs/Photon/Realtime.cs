@@ -3,13 +3,25 @@ namespace Photon.Realtime
 {
     public enum DisconnectCause
     {
-        None, ExceptionOnConnect, Exception, DisconnectByClientLogic
+        ExceptionOnConnect, Exception
     }
 
     public class Player
     {
+        private string nickName;
         public int ActorNumber { get; internal set; }
-        public string NickName { get; set; }
+
+        /// <summary>Set on the local player, it goes through the server to the others in the room.</summary>
+        public string NickName
+        {
+            get => nickName;
+            set
+            {
+                nickName = value;
+                if (this == Pun.PhotonNetwork.LocalPlayer)
+                    Pun.PhotonNetwork.SendNickName(value);
+            }
+        }
     }
 
     public class RoomOptions

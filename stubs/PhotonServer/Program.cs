@@ -1,4 +1,4 @@
-// Stand-in for the Photon cloud: keeps rooms by name, joins players to them, and relays RPCs and level loads.
+// Stand-in for the Photon cloud: keeps rooms by name, joins players to them, and relays nicknames, RPCs and level loads.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +15,7 @@ namespace PhotonServer
         private class Client
         {
             public int Actor;
+            public string Nick;
             public StreamWriter Writer;
             public Room Room;
         }
@@ -102,6 +103,11 @@ namespace PhotonServer
                 case "leave":
                     Leave(client);
                     break;
+                case "nick":
+                    client.Nick = (string)m["name"];
+                    if (client.Room != null)
+                        Others(client, new JsonObject { ["op"] = "nick", ["actor"] = client.Actor, ["name"] = client.Nick });
+                    break;
                 case "props":
                     if (client.Room == null)
                         break;
@@ -112,7 +118,6 @@ namespace PhotonServer
                 case "rpc":
                     if (client.Room == null)
                         break;
-                    m["sender"] = client.Actor;
                     if ((string)m["target"] == "master")
                         Send(client.Room.Players.First(p => p.Actor == client.Room.Master), m);
                     else
@@ -142,7 +147,8 @@ namespace PhotonServer
             Send(client, new JsonObject
             {
                 ["op"] = "joined", ["room"] = room.Name, ["created"] = created, ["master"] = room.Master, ["max"] = room.Max,
-                ["open"] = room.Open, ["visible"] = room.Visible, ["players"] = new JsonArray(room.Players.Select(p => (JsonNode)p.Actor).ToArray())
+                ["open"] = room.Open, ["visible"] = room.Visible, ["players"] = new JsonArray(room.Players.Select(p => (JsonNode)p.Actor).ToArray()),
+                ["names"] = new JsonArray(room.Players.Select(p => (JsonNode)p.Nick).ToArray())
             });
             Others(client, new JsonObject { ["op"] = "entered", ["actor"] = client.Actor });
         }

@@ -7,13 +7,12 @@ namespace UnityEngine
 {
     public enum ForceMode
     {
-        Force, Acceleration, Impulse, VelocityChange
+        Force, Impulse, VelocityChange
     }
 
     [Flags]
     public enum RigidbodyConstraints
     {
-        None = 0,
         FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8,
         FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64
     }
@@ -81,8 +80,6 @@ namespace UnityEngine
     public class Collision
     {
         public GameObject gameObject { get; internal set; }
-        public Collider collider { get; internal set; }
-        public Transform transform => gameObject.transform;
     }
 
     public static class Physics
@@ -174,7 +171,7 @@ namespace UnityEngine
             foreach (var (self, other) in new[] { (a, b), (b, a) })
                 if (self && other)
                     foreach (var behaviour in self.gameObject.components.OfType<MonoBehaviour>().ToList())
-                        Engine.Send(behaviour, message, new Collision { gameObject = other.gameObject, collider = other });
+                        Engine.Send(behaviour, message, new Collision { gameObject = other.gameObject });
         }
     }
 }

@@ -16,7 +16,7 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode
     {
-        Single, Additive
+        Single
     }
 
     public struct Scene

@@ -105,11 +105,11 @@ namespace UnityEngine
                         continue;
                     // Colliders come in their objects' creation order, so a pair of objects is always keyed one way.
                     if (Overlap(a.bounds, b.bounds, out _, out _, ContactSkin) && now.Add((a.gameObject, b.gameObject)))
-                        Notify(contacts.Contains((a.gameObject, b.gameObject)) ? "OnCollisionStay" : "OnCollisionEnter", a, b);
+                        Notify(contacts.Contains((a.gameObject, b.gameObject)) ? "OnCollisionStay" : "OnCollisionEnter", a.gameObject, b.gameObject);
                 }
             foreach (var (a, b) in contacts)
-                if (!now.Contains((a, b)) && a && b)
-                    Notify("OnCollisionExit", a.GetComponent<Collider>(), b.GetComponent<Collider>());
+                if (!now.Contains((a, b)))
+                    Notify("OnCollisionExit", a, b);
             contacts.Clear();
             contacts.UnionWith(now);
         }
@@ -166,12 +166,12 @@ namespace UnityEngine
             return skin > 0 ? ox > -skin && oy > -skin : ox > 0 && oy > 0;
         }
 
-        private static void Notify(string message, Collider a, Collider b)
+        private static void Notify(string message, GameObject a, GameObject b)
         {
             foreach (var (self, other) in new[] { (a, b), (b, a) })
                 if (self && other)
-                    foreach (var behaviour in self.gameObject.components.OfType<MonoBehaviour>().ToList())
-                        Engine.Send(behaviour, message, new Collision { gameObject = other.gameObject });
+                    foreach (var behaviour in self.components.OfType<MonoBehaviour>().ToList())
+                        Engine.Send(behaviour, message, new Collision { gameObject = other });
         }
     }
 }

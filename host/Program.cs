@@ -156,10 +156,7 @@ namespace GilliDanda.Host
         private static void Set(string name, string value)
         {
             var (component, fieldName) = Target(name);
-            FieldInfo field = null;
-            for (var t = component.GetType(); field == null && t != null; t = t.BaseType)
-                field = t.GetField(fieldName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            switch (field?.GetValue(component))
+            switch (Scenes.Field(component, fieldName)?.GetValue(component))
             {
                 case TMP_InputField input:
                     input.text = value;

@@ -69,9 +69,21 @@ namespace GilliDanda.Tests
         /// <summary>A downward swipe over the gilli at spawn, then one up and forward across it as it hangs in the air.</summary>
         public void Strike()
         {
+            Pop();
+            Hit();
+        }
+
+        /// <summary>A downward swipe over the gilli at spawn, which pops it up, and the 0.7 s it rises.</summary>
+        public void Pop()
+        {
             var (x, y) = Position(Screen(), "gilli").Value;
             Run(FormattableString.Invariant($"swipe {x} {y + 200} {x} {y - 150}"), "wait 0.7");
-            (x, y) = Position(Screen(), "gilli").Value;
+        }
+
+        /// <summary>A swipe up and forward across the gilli where it hangs.</summary>
+        public void Hit()
+        {
+            var (x, y) = Position(Screen(), "gilli").Value;
             Run(FormattableString.Invariant($"swipe {x - 150} {y - 150} {x + 150} {y + 150}"));
         }
 

@@ -59,8 +59,7 @@ namespace GilliDanda.Tests
             using var game = new Game("Local", 1);
             var screen = game.WaitFor(s => Game.Playing(s) >= 0);
             int player = Game.Playing(screen);
-            var (x, y) = Game.Position(screen, "gilli").Value;
-            game.Run(FormattableString($"swipe {x} {y + 200} {x} {y - 150}"), "wait 0.5");
+            game.Pop();
             Assert.Equal(e_HitPhase.Second, GameManager.gm_Instance.currentPhase);
             screen = game.Run("wait 2.5", "screen");
             Assert.Equal(e_HitPhase.AtSpawn, GameManager.gm_Instance.currentPhase);
@@ -123,12 +122,11 @@ namespace GilliDanda.Tests
             using var game = new Game("Local", 1);
             game.WaitFor(s => Game.Playing(s) >= 0);
             var cam = Camera.main;
-            var (x, y) = Game.Position(game.Screen(), "gilli").Value;
-            game.Run(FormattableString($"swipe {x} {y + 200} {x} {y - 150}"), "wait 0.7");
+            game.Pop();
             Assert.True(cam.orthographicSize > 6.2f);
             Assert.True(cam.transform.position.y > 3.05f);
-            (x, y) = Game.Position(game.Screen(), "gilli").Value;
-            game.Run(FormattableString($"swipe {x - 150} {y - 150} {x + 150} {y + 150}"), "wait 1.5");
+            game.Hit();
+            game.Run("wait 1.5");
             Assert.True(Gilli.instance.transform.position.x > 12);
             Assert.True(cam.transform.position.x > 12);
             Assert.InRange(cam.transform.position.x - Gilli.instance.transform.position.x, -6, 6.01f);
@@ -160,7 +158,5 @@ namespace GilliDanda.Tests
             Assert.Equal("Waiting", Game.Text(game.Run("click PlayerManage.SetPlayerTwoStatus 0", "screen"), "StatusText"));
             Assert.Equal(e_PlayerStatus.Waiting, PlayerManage.Instance.P2);
         }
-
-        private static string FormattableString(System.FormattableString text) => System.FormattableString.Invariant(text);
     }
 }

@@ -31,6 +31,7 @@ public class LoadingManager : MonoBehaviour
     public void Load(int id)
     {
         SceneNumber = id;
+        gameObject.SetActive(true);
         StartCoroutine(LoadScene);
     }
 

@@ -55,8 +55,11 @@ namespace GilliDanda.Tests
         public void LoadingFillsTheBarThenActivatesTheSceneAndFadesOut()
         {
             using var game = new Game("Local");
+            // The loading screen is hidden until Load shows it.
+            Assert.DoesNotContain("image SceneLoader", game.Run("wait 0.1", "screen"));
             var screen = game.Run("click LoadingManager.Load 1", "wait 0.5", "screen");
             Assert.Contains("scene 0", screen);
+            Assert.Contains("image SceneLoader", screen);
             var bar = Find<UnityEngine.UI.Slider>("LoadingBar");
             Assert.InRange(bar.value, 0.3f, 0.6f);
             screen = game.Run("wait 0.6", "screen");

@@ -21,6 +21,7 @@ public class AnimationController : MonoBehaviour
     void OnDisable()
     {
         timer = 0;
+        once = false;
         anim.enabled = false;
     }    
     // Update is called once per frame

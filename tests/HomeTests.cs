@@ -88,6 +88,12 @@ namespace GilliDanda.Tests
                 Assert.Contains("sprite " + layer + " (960, 540): " + layer + "(Clone)\n", screen.Replace("(Clone) (animated)", "(Clone)"));
             Assert.DoesNotContain("(animated)", screen);
             Assert.Contains("sprite Clouds (960, 540): Clouds(Clone) (animated)", game.Run("wait 0.2", "screen"));
+            // Switched off and on again, the clouds wait out their delay once more.
+            var clouds = Find<AnimationController>("Clouds");
+            clouds.enabled = false;
+            clouds.enabled = true;
+            Assert.DoesNotContain("(animated)", game.Run("wait 0.5", "screen"));
+            Assert.Contains("sprite Clouds (960, 540): Clouds(Clone) (animated)", game.Run("wait 0.6", "screen"));
 
             // In the match the camera follows a strike: the far layer keeps to it, the near one lags at a seventh
             // and jumps a width ahead each time the camera passes it.

@@ -74,8 +74,8 @@ public class CameraController : MonoBehaviour
     }
     void CameraOrthoMove()
     {
-        // Both blocks run every step. When scale2 is set, the second lerp pulls toward the scale2
-        // targets after the first has moved toward scale1 or the default.
+        // When scale2 is set, the second lerp pulls toward the scale2 targets after the first has
+        // moved toward scale1 or the default; with scale1 alone, nothing pulls back to the default.
         if (scale1)
         {
             // Closes a fixed fraction of the gap each step, e.g. 2% at a 0.02 s step, so the zoom
@@ -98,7 +98,7 @@ public class CameraController : MonoBehaviour
             cam.orthographicSize = Mathf.Lerp(cam.orthographicSize, scale2Ortho, Time.fixedDeltaTime);
             transform.position = Vector3.Lerp(transform.position, camScale2Height, Time.deltaTime);
         }
-        else
+        else if (!scale1)
         {
             cam.orthographicSize = Mathf.Lerp(cam.orthographicSize, defaultOrthosize, Time.fixedDeltaTime);
             transform.position = Vector3.Lerp(transform.position, camDefaultHeight, Time.deltaTime);

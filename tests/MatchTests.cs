@@ -134,6 +134,15 @@ namespace GilliDanda.Tests
             game.Run("wait 1");
             Assert.Equal(6, cam.transform.position.x, 1);
             Assert.Equal(6, cam.orthographicSize, 1);
+
+            // Falling back below the second threshold after a missed hit, it keeps to the first one's zoom.
+            game.WaitFor(s => Game.Playing(s) >= 0);
+            game.Pop();
+            while (cam.GetComponent<CameraController>().scale2)
+                game.Run("wait 0.05");
+            game.Run("wait 0.2");
+            Assert.True(Gilli.instance.IsAtMinimumHeight);
+            Assert.True(cam.orthographicSize > 6.95f);
         }
 
         [Fact]

@@ -160,7 +160,7 @@ public class GameManager : MonoBehaviourPunCallbacks
                 hasRoundBegun = false;
                 StopTimer();
             }
-            else if (currentPhase == e_HitPhase.Stopped && !isMeasured)
+            else if (currentPhase == e_HitPhase.Stopped && !isMeasured && !isPlayerStopped)
             {
                 isPlayerStopped = true;
 

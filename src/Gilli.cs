@@ -63,9 +63,7 @@ public class Gilli : MonoBehaviourPun
         manager.OnMeasuringDistance -= ResetGilliInvoker;
         if (Tutorial.Instance != null)
         {
-            // Start subscribes ResetGilliState to this event, not ResetGilliInvoker, so this
-            // removal does not match that subscription.
-            tutor.tutorialRespawn -= ResetGilliInvoker;
+            tutor.tutorialRespawn -= ResetGilliState;
         }
     }
     private void Awake()
@@ -206,7 +204,7 @@ public class Gilli : MonoBehaviourPun
             isGrounded = true;
             // Below 1 unit/s on both axes the peg counts as resting: it is stopped and flagged for
             // the Stopped phase in Update.
-            if (rb.velocity.x < 1 && rb.velocity.y < 1)
+            if (Mathf.Abs(rb.velocity.x) < 1 && Mathf.Abs(rb.velocity.y) < 1)
             {
                 resetGilli = true;
                 rb.constraints = RigidbodyConstraints.FreezeRotationY | RigidbodyConstraints.FreezeRotationZ;

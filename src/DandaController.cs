@@ -24,7 +24,6 @@ public class DandaController : MonoBehaviour
     [SerializeField] private Vector2 botStrikeMax = new Vector2(30f, 15f);
 
     public Vector2 Power { get; set; }
-    public Vector3 Direction { get; private set; }
     public Vector2 BotPower { get; private set; }
 
     private GameManager manager;
@@ -71,7 +70,6 @@ public class DandaController : MonoBehaviour
         velocity = wasPressed ? (Vector2)((point - transform.position) / Time.unscaledDeltaTime) : Vector2.zero;
         wasPressed = true;
         transform.position = point;
-        Direction = velocity.normalized;
         // A downward drag presses the gilli's end, which pops it up.
         Power = new Vector2(velocity.x, -velocity.y);
         // The tutorial freezes time until the second hit lands; the player's drag lets it run again.

@@ -807,16 +807,13 @@ public class GameManager : MonoBehaviourPunCallbacks
         // down because it uses unscaled time.
         Time.timeScale = 0f;
 
-        Player _winner = winner;
-        Player _loser = loser;
+        Winning.Instance.FirstPlaceName.text = winner.Name;
+        Winning.Instance.FirstPlaceAvatar.sprite = winner.Avatar.sprite;
+        Winning.Instance.FirstPlaceFrame.sprite = winner.Frame.sprite;
 
-        Winning.Instance.FirstPlaceName.text = _winner.Name;
-        Winning.Instance.FirstPlaceAvatar.sprite = _winner.Avatar.sprite;
-        Winning.Instance.FirstPlaceFrame.sprite = _winner.Frame.sprite;
-
-        Winning.Instance.SecondPlaceName.text = _loser.Name;
-        Winning.Instance.SecondPlaceAvatar.sprite = _loser.Avatar.sprite;
-        Winning.Instance.SecondPlaceFrame.sprite = _loser.Frame.sprite;
+        Winning.Instance.SecondPlaceName.text = loser.Name;
+        Winning.Instance.SecondPlaceAvatar.sprite = loser.Avatar.sprite;
+        Winning.Instance.SecondPlaceFrame.sprite = loser.Frame.sprite;
     }
     #endregion
 }

@@ -176,7 +176,6 @@ public class Gilli : MonoBehaviourPun
                     effect = Vector2.zero;
 
                     Vector2 power = danda.Power;
-                    Vector3 dandaDir = danda.Direction;
                     // Clamped to 0..20 here, then again to 0..10 inside FirstHit, so the effective
                     // cap is 10.
                     power.y = Mathf.Clamp(power.y, 0, 20);

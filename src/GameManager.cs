@@ -343,7 +343,7 @@ public class GameManager : MonoBehaviourPunCallbacks
     }
     
     /// <summary>
-    /// Turn ends once gilli comes to a stop and player's score is rateained
+    /// Turn ends once gilli comes to a stop and player's score is retained
     /// </summary>
     private void TurnEnd()
     {
@@ -371,7 +371,7 @@ public class GameManager : MonoBehaviourPunCallbacks
         // score display event fires. RecordandDisplayScoresEvent must have a subscriber or this
         // call throws.
         if (!gilli.IsAtSpawnProperty)
-        {// only rateain score if it's valid
+        {// only retain score if it's valid
             // roundCount indexes roundScore, so roundScore must hold at least roundLimit entries.
             // Example: roundLimit 3 gives indices 0, 1 and 2.
             player[id].roundScore[roundCount] = gilliDistance; // store distance in roundscore[0]'s room -> tri[0]'s score
@@ -718,7 +718,7 @@ public class GameManager : MonoBehaviourPunCallbacks
     {
 
         if (!gilli.IsAtSpawnProperty)
-        {// only rateain score if it's valid
+        {// only retain score if it's valid
             CalculateScore(id);
 
             Vector2 gilliPosition = new Vector2(gilli.transform.position.x, gilli.transform.position.y + 0.714f);

@@ -26,9 +26,8 @@ public class Player : MonoBehaviour
     void Start()
     {
         manager = GameManager.gm_Instance;
-        // One slot per round; Start needs GameManager present first, and roundLimitProp is
-        // truncated to int.
-        roundScore = new float[(int)manager.roundLimitProp];
+        // One slot per round; Start needs GameManager present first.
+        roundScore = new float[manager.roundLimitProp];
 
         OnScreenName.text = Name;
     }

@@ -66,15 +66,15 @@ public class ScoreDataManager : GameManager
             case 0:
                 // Reads the score for the current roundCount, which must be below the label array
                 // length, and adds it to a running total kept only in this object.
-                p1roundScore = player[0].roundScore[(int)roundCount];
+                p1roundScore = player[0].roundScore[roundCount];
                 p1totalScore += p1roundScore;
-                P1RoundScore[(int)roundCount].text = p1roundScore.ToString("F1");
+                P1RoundScore[roundCount].text = p1roundScore.ToString("F1");
                 P1TotalScore.text = p1totalScore.ToString("F1");
                 break;
             case 1:
-                p2roundScore = player[1].roundScore[(int)roundCount];
+                p2roundScore = player[1].roundScore[roundCount];
                 p2totalScore += p2roundScore;
-                P2RoundScore[(int)roundCount].text = p2roundScore.ToString("F1");
+                P2RoundScore[roundCount].text = p2roundScore.ToString("F1");
                 P2TotalScore.text = p2totalScore.ToString("F1");
                 break;
         }
